@@ -22,6 +22,7 @@ namespace YouTupeConverter
             this.MenuList = new System.Windows.Forms.MenuStrip();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.pasteURLCtrlVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.visitElnetroToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pnldownload = new System.Windows.Forms.Panel();
@@ -75,6 +76,7 @@ namespace YouTupeConverter
             // 
             this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.pasteURLCtrlVToolStripMenuItem,
+            this.visitElnetroToolStripMenuItem,
             this.toolStripSeparator3,
             this.exitToolStripMenuItem});
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
@@ -88,6 +90,13 @@ namespace YouTupeConverter
             this.pasteURLCtrlVToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
             this.pasteURLCtrlVToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
             this.pasteURLCtrlVToolStripMenuItem.Text = "Paste URL";
+            // 
+            // visitElnetroToolStripMenuItem
+            // 
+            this.visitElnetroToolStripMenuItem.Name = "visitElnetroToolStripMenuItem";
+            this.visitElnetroToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.visitElnetroToolStripMenuItem.Text = "Visit Elnetro";
+            this.visitElnetroToolStripMenuItem.Click += new System.EventHandler(this.visitElnetroToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
             // 
@@ -383,6 +392,7 @@ namespace YouTupeConverter
         private System.Windows.Forms.MenuStrip MenuList;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem pasteURLCtrlVToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem visitElnetroToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.Panel pnldownload;

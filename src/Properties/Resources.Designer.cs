@@ -1,0 +1,30 @@
+namespace YouTubeConverter.Properties
+{
+    /// <summary>
+    /// Strongly-typed access to Properties/Resources.resx.
+    /// </summary>
+    internal class Resources
+    {
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    resourceMan = new global::System.Resources.ResourceManager("YouTubeConverter.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap likeButton
+        {
+            get
+            {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("likeButton")));
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace YouTupeConverter
+{
+    public class YoutubeitemCollection : List<YouTubeVideoQuality>
+    {
+    }
+}
