@@ -43,6 +43,7 @@ namespace YouTupeConverter
             LinkLabel.Link link = new LinkLabel.Link();
             link.LinkData = "http://www.youtube.com/";
             linkLabel1.Links.Add(link);
+            link.Length = linkLabel1.Text.Length;
 
             skinFramework = new AxXtremeSkinFramework.AxSkinFramework();
             ((System.ComponentModel.ISupportInitialize)(skinFramework)).BeginInit();
@@ -86,11 +87,11 @@ namespace YouTupeConverter
             // Quality box to match.
             cbxvideoFormat.SelectedIndex = 0;
 
-            mnuLeftClick = new ContextMenuStrip();
             // The designer wires no Click handler for this menu item, so the File menu entry and
             // its Ctrl+V shortcut reach mnuPaste_Click only through this line.
             pasteURLCtrlVToolStripMenuItem.Click += mnuPaste_Click;
-            mnuLeftClick.Items.AddRange(new ToolStripItem[] {pasteURLCtrlVToolStripMenuItem});
+            // The list's right-click menu is the designer's own, with its own Paste URL item.
+            pasteURLToolStripMenuItem.Click += mnuPaste_Click;
             lstLinkcontainer.ContextMenuStrip = mnuLeftClick;
 
             // Remove stays disabled until the first paste enables it.
@@ -396,19 +397,34 @@ namespace YouTupeConverter
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
                 // Process.Start with a URL opens it in the user's default browser.
-                System.Diagnostics.Process.Start(e.Link.LinkData as string);           
+                OpenInBrowser(e.Link.LinkData as string);           
         }
        
         private void visitElnetroToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ProcessStartInfo sInfo = new ProcessStartInfo("http://www.converter-vendor.example");
-            Process.Start(sInfo);
+            OpenInBrowser("http://www.converter-vendor.example");
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
                 ProcessStartInfo sInfo = new ProcessStartInfo("https://social.converter-vendor.example/page");
                 Process.Start(sInfo); 
+        }
+
+        /// <summary>
+        /// Hands an address to the desktop's browser. Mono 6.8 finds xdg-open for an address but
+        /// never starts it, so there the address goes to xdg-open by name.
+        /// </summary>
+        private static void OpenInBrowser(string url)
+        {
+            try
+            {
+                Process.Start(url);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                Process.Start("xdg-open", url);
+            }
         }
         #endregion
 
