@@ -138,10 +138,6 @@ namespace YouTupeConverter
             if (!Helper.isValidUrl(videourllink) || videourllink.ToLower().Contains("www.youtube.com/watch?") == false)
             {
                 MessageBox.Show(this, "You enter invalid YouTube URL, Please correct it.\r\n\nNote: URL should start with:\r\nhttp://www.youtube.com/watch?", "Invalid URL", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                if (lstLinkcontainer.Items.Count > 0)
-                {
-                    lstLinkcontainer.Items.Remove(lstLinkcontainer.Items[0]);
-                }
             }
             else if (lstLinkcontainer.Items.Count > 0)
             {
@@ -192,7 +188,7 @@ namespace YouTupeConverter
             Cursor.Current = Cursors.WaitCursor;
             downVideoUrls = new List<YouTubeVideoQuality>();
             List<YouTubeVideoQuality> videoUrlsaa = YouTubeDownloader.GetYouTubeVideoUrls(this.videoUrls);
-            while (videoUrlsaa.Count == 0)
+            if (videoUrlsaa.Count == 0)
             {
                 videoUrlsaa = YouTubeDownloader.GetYouTubeVideoUrls(this.videoUrls);
             }
@@ -209,7 +205,7 @@ namespace YouTupeConverter
                 string downloadUrl = tempQuality.DownloadUrl;
                 string dimension = formatSize(tempQuality.Dimension);
                 string VideoSize = formatSizeBinary(Convert.ToInt64(tempQuality.VideoSize));
-                ImagePath = string.Format(@"http://i3.ytimg.com/vi/{0}/default.jpg", Helper.GetVideoIDFromUrl(this.videourllink));
+                ImagePath = string.Format(@"http://i3.ytimg.com/vi/{0}/default.jpg", Helper.GetVideoIDFromUrl(this.videoUrls[0]));
                 string vt = tempQuality.VideoTitle.Replace(@"\", "").Replace("&#39;", "'").Replace("&quot;", "'").Replace("&lt;", "(").Replace("&gt;", ")").Replace("+", " ");
                 cbxVideoFormatDesc.Enabled = true;
                 downVideoUrls.Add(tempQuality);
@@ -218,11 +214,16 @@ namespace YouTupeConverter
                 timer1.Enabled = true;
             }
 
-            // Only the first quality the downloader returns is ever offered for saving; the
-            // Quality combo box is not read anywhere in this method.
-            alLstViewCollection.Add(downVideoUrls[0]);
+            // The first stream in the chosen format is offered for saving; the Quality combo box
+            // is not read anywhere in this method.
+            alLstViewCollection.Add(downVideoUrls.Find(q => "." + q.Extention == _VideoFormat));
 
             YouTubeVideoQuality objQuality = alLstViewCollection[0];
+            if (objQuality == null)
+            {
+                MessageBox.Show(this, "No " + kvp.Value + " video is offered for '" + videoUrls[0] + "'.", "YouTube Converter", MessageBoxButtons.OK);
+                return;
+            }
           
             OutputLocation = fbDlgOutPutLocation.SelectedPath.ToString() + "\\";
 
@@ -329,7 +330,14 @@ namespace YouTupeConverter
                         {
                             lstLinkcontainer.Items[i].Focused = true;
                             videoUrls = new string[] { alSelectedItems[i].ToString() };
-                            GetUrlDetails();
+                            try
+                            {
+                                GetUrlDetails();
+                            }
+                            catch (Exception exc)
+                            {
+                                MessageBox.Show(this, exc.Message, "YouTube Converter", MessageBoxButtons.OK);
+                            }
                         }
                 }
                 else

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,6 +12,32 @@ namespace YouTupeConverter.Tests
         static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Runs the action while a timer closes each dialog that opens over the form; gives their titles.
+        /// </summary>
+        internal static List<string> CloseDialogs(Form form, Action action)
+        {
+            List<string> titles = new List<string>();
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open != form)
+                        {
+                            titles.Add(open.Text);
+                            open.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return titles;
         }
 
         [Fact]
@@ -41,6 +69,8 @@ namespace YouTupeConverter.Tests
                 form.mnuPaste_Click(null, null);
                 Clipboard.SetText("https://www.youtube.com/watch?v=second00002");
                 queue.ContextMenuStrip.Items[0].PerformClick();
+                Clipboard.SetText("not a url");
+                Assert.Equal(new[] { "Invalid URL" }, CloseDialogs(form, () => form.mnuPaste_Click(null, null)));
 
                 Assert.Equal(2, queue.Items.Count);
                 Assert.True(Find<Button>(form, "btnDownload").Enabled);

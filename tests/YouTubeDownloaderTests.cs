@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -82,6 +83,32 @@ namespace YouTupeConverter.Tests
             }
             Assert.True(downloader.IsDisposed);
             Assert.Equal(File.ReadAllBytes(Path.Combine(site.Folder, "abcdEFGH123", "640x360.mp4")), File.ReadAllBytes(saved));
+        }
+
+        [Fact]
+        public void DownloadOffersTheChosenFormatAndGoesOnPastAFailedClip()
+        {
+            using (YouTubeConverter form = new YouTubeConverter())
+            {
+                form.Show();
+                ListView queue = (ListView)form.Controls.Find("lstLinkcontainer", true)[0];
+                Clipboard.SetText("http://www.youtube.com/watch?v=abcdEFGH123");
+                form.mnuPaste_Click(null, null);
+                Clipboard.SetText("http://www.youtube.com/watch?v=unknown0000");
+                form.mnuPaste_Click(null, null);
+                Clipboard.SetText("not a url");
+                YouTubeConverterTests.CloseDialogs(form, () => form.mnuPaste_Click(null, null));
+                foreach (ListViewItem item in queue.Items)
+                {
+                    item.Selected = true;
+                }
+                Button download = (Button)form.Controls.Find("btnDownload", true)[0];
+
+                Assert.Equal(new[] { "YouTube Converter", "Save the download file" }, YouTubeConverterTests.CloseDialogs(form, download.PerformClick));
+                var offered = (YoutubeitemCollection)typeof(YouTubeConverter).GetField("alLstViewCollection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal("mp4", offered[0].Extention);
+                Assert.True(form.Controls.Find("btnRemove", true)[0].Enabled);
+            }
         }
 
         [Fact]
