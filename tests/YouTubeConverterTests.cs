@@ -9,7 +9,7 @@ namespace YouTupeConverter.Tests
 {
     public class YouTubeConverterTests
     {
-        static T Find<T>(Form form, string name) where T : Control
+        internal static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }

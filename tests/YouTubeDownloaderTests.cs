@@ -91,7 +91,7 @@ namespace YouTupeConverter.Tests
             using (YouTubeConverter form = new YouTubeConverter())
             {
                 form.Show();
-                ListView queue = (ListView)form.Controls.Find("lstLinkcontainer", true)[0];
+                ListView queue = YouTubeConverterTests.Find<ListView>(form, "lstLinkcontainer");
                 Clipboard.SetText("http://www.youtube.com/watch?v=abcdEFGH123");
                 form.mnuPaste_Click(null, null);
                 Clipboard.SetText("http://www.youtube.com/watch?v=unknown0000");
@@ -102,12 +102,12 @@ namespace YouTupeConverter.Tests
                 {
                     item.Selected = true;
                 }
-                Button download = (Button)form.Controls.Find("btnDownload", true)[0];
+                Button download = YouTubeConverterTests.Find<Button>(form, "btnDownload");
 
                 Assert.Equal(new[] { "YouTube Converter", "Save the download file" }, YouTubeConverterTests.CloseDialogs(form, download.PerformClick));
                 var offered = (YoutubeitemCollection)typeof(YouTubeConverter).GetField("alLstViewCollection", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Equal("mp4", offered[0].Extention);
-                Assert.True(form.Controls.Find("btnRemove", true)[0].Enabled);
+                Assert.True(YouTubeConverterTests.Find<Button>(form, "btnRemove").Enabled);
             }
         }
 
