@@ -187,10 +187,10 @@ namespace YouTupeConverter
 
             Cursor.Current = Cursors.WaitCursor;
             downVideoUrls = new List<YouTubeVideoQuality>();
-            List<YouTubeVideoQuality> videoUrlsaa = YouTubeDownloader.GetYouTubeVideoUrls(this.videoUrls);
-            if (videoUrlsaa.Count == 0)
+            List<YouTubeVideoQuality> foundVideoUrls = YouTubeDownloader.GetYouTubeVideoUrls(this.videoUrls);
+            if (foundVideoUrls.Count == 0)
             {
-                videoUrlsaa = YouTubeDownloader.GetYouTubeVideoUrls(this.videoUrls);
+                foundVideoUrls = YouTubeDownloader.GetYouTubeVideoUrls(this.videoUrls);
             }
             // The cast holds because the format box is always bound to KeyValuePair<string,
             // string> items in the constructor.
@@ -199,7 +199,7 @@ namespace YouTupeConverter
             // and the quality list rely on.
             string _VideoFormat = kvp.Key.ToString();
 
-            foreach (YouTubeVideoQuality tempQuality in videoUrlsaa)
+            foreach (YouTubeVideoQuality tempQuality in foundVideoUrls)
             {
                 string Extension = tempQuality.Extention;
                 string downloadUrl = tempQuality.DownloadUrl;
