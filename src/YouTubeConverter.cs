@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using YouTupeConverter;
 using XtremeSkinFramework;
 
 namespace YouTupeConverter
@@ -197,16 +196,13 @@ namespace YouTupeConverter
             KeyValuePair<string, string> kvp = (KeyValuePair<string, string>)cbxvideoFormat.SelectedItem;
             // The key is the extension with its leading dot, e.g. ".mp4", which both the filter
             // and the quality list rely on.
-            string _VideoFormat = kvp.Key.ToString();
+            string _VideoFormat = kvp.Key;
 
             foreach (YouTubeVideoQuality tempQuality in foundVideoUrls)
             {
-                string Extension = tempQuality.Extention;
-                string downloadUrl = tempQuality.DownloadUrl;
                 string dimension = formatSize(tempQuality.Dimension);
-                string VideoSize = formatSizeBinary(Convert.ToInt64(tempQuality.VideoSize));
+                string VideoSize = formatSizeBinary(tempQuality.VideoSize);
                 ImagePath = string.Format(@"http://i3.ytimg.com/vi/{0}/default.jpg", Helper.GetVideoIDFromUrl(this.videoUrls[0]));
-                string vt = tempQuality.VideoTitle.Replace(@"\", "").Replace("&#39;", "'").Replace("&quot;", "'").Replace("&lt;", "(").Replace("&gt;", ")").Replace("+", " ");
                 cbxVideoFormatDesc.Enabled = true;
                 downVideoUrls.Add(tempQuality);
                 // After the loop this holds the title of the last entry returned.
@@ -225,7 +221,7 @@ namespace YouTupeConverter
                 return;
             }
           
-            OutputLocation = fbDlgOutPutLocation.SelectedPath.ToString() + "\\";
+            OutputLocation = fbDlgOutPutLocation.SelectedPath + "\\";
 
             Cursor.Current = Cursors.Default;
             // Builds the save filter from the format's extension, e.g. ".mp4" gives "MP4
@@ -266,7 +262,7 @@ namespace YouTupeConverter
             }
             if (value is Size)
             {
-                return ((Size)value).Width + " x " + ((Size)value).Height + data;
+                return dimensions.Width + " x " + dimensions.Height + data;
             }
             return "";
         }
@@ -325,7 +321,6 @@ namespace YouTupeConverter
                      {
                         alSelectedItems.Add(items.Text);
                      }
-                        int totalitemscount = alSelectedItems.Count;
                         for (int i=0;i<alSelectedItems.Count;i++)
                         {
                             lstLinkcontainer.Items[i].Focused = true;
@@ -439,7 +434,7 @@ namespace YouTupeConverter
         private void cbxvideoFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
             KeyValuePair<string, string> kvp = (KeyValuePair<string, string>)cbxvideoFormat.SelectedItem;
-            string _VideoFormat = kvp.Key.ToString();
+            string _VideoFormat = kvp.Key;
             GetVideoQuality(_VideoFormat);           
         }
 
